@@ -12,6 +12,16 @@ public static class RoomIdConversion
     private static readonly IntPtr NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0;
     private static readonly IntPtr NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0;
 
+    static RoomIdConversion()
+    {
+        // A static class can't be a type argument, so its class pointer stays in a local.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Dissonance.dll", "Dissonance", "RoomIdConversion");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663297);
+        NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663298);
+        NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663299);
+    }
+
     /// <summary>
     /// Converts a room name into a room ID.
     /// </summary>

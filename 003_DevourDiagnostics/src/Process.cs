@@ -44,7 +44,7 @@ public abstract unsafe class Process : Il2CppSystem.Object
         IntPtr* arguments = null;
         // The method is static and takes no parameters, so both the instance and the argument
         // array are null.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcessId_Private_Static_UInt32_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcessId_Private_Static_UInt32_0, IntPtr.Zero, (void**)arguments, out exception);
         // This must run before the result is used, so that a native failure surfaces as a managed
         // exception instead of unboxing an invalid result.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ public abstract unsafe class Process : Il2CppSystem.Object
     {
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetModuleNames_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetModuleNames_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A native null becomes a managed null rather than a wrapper around a zero pointer.
         if (result == IntPtr.Zero)

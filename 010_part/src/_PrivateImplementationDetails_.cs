@@ -39,7 +39,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         IntPtr zero = IntPtr.Zero;
         // The method is static, so the instance pointer is null. Any thrown native exception comes
         // back through the out parameter.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, (void*)IntPtr.Zero, (void**)intPtr2, out zero);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)intPtr2, out zero);
         // This has to run before the result is touched, because after a native exception the
         // return pointer is not a usable boxed value.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -126,7 +126,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 24)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24")]
     public struct StaticArrayInitTypeSize24
     {
@@ -138,7 +138,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 72)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=72")]
     public struct StaticArrayInitTypeSize72
     {
@@ -148,7 +148,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 96)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=96")]
     public struct StaticArrayInitTypeSize96
     {
@@ -158,7 +158,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2438)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2438")]
     public struct StaticArrayInitTypeSize2438
     {
@@ -168,7 +168,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 5360)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=5360")]
     public struct StaticArrayInitTypeSize5360
     {

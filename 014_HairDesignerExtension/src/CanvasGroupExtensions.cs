@@ -10,6 +10,15 @@ public static class CanvasGroupExtensions
     private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Static_Void_CanvasGroup_0;
     private static readonly IntPtr NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0;
 
+    static CanvasGroupExtensions()
+    {
+        // A static class can't be a type argument, so its class pointer stays in a local.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasGroupExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_Hide_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663297);
+        NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663298);
+    }
+
     [CallerCount(5)]
     [CachedScanResults(RefRangeStart = 116311, RefRangeEnd = 116316, XrefRangeStart = 116290, XrefRangeEnd = 116311, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void Hide(this CanvasGroup canvasGroup)

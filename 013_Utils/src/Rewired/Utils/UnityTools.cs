@@ -16,7 +16,7 @@ public abstract partial class UnityTools : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(@object);
         // Static target, so the instance pointer is IntPtr.Zero; the one-slot stack buffer is the
         // argument array.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows any native exception as a managed one before the returned object is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result comes back boxed; unboxing gives a pointer to the bool, read in place.
@@ -31,7 +31,7 @@ public abstract partial class UnityTools : Il2CppSystem.Object
         // The argument must be a native string, not a managed one.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BNABEjESSgyZCNFCLNOoQCUylnZbb_Internal_Static_ButtonStateFlags_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BNABEjESSgyZCNFCLNOoQCUylnZbb_Internal_Static_ButtonStateFlags_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(ButtonStateFlags*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
