@@ -1,0 +1,148 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public partial class LTDescr
+{
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0;
+
+	static LTDescr()
+	{
+		Il2CppClassPointerStore<LTDescr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Vendor.dll", "", "LTDescr");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LTDescr>.NativeClassPtr);
+		NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663297);
+		NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663298);
+		NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663299);
+		NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663300);
+		NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663301);
+		NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663302);
+		NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663303);
+		NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663304);
+		NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663305);
+		NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663306);
+		NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663307);
+		NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663308);
+		NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663309);
+		NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663310);
+		NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663311);
+		NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663312);
+		NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663313);
+		NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663314);
+		NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663315);
+		NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663316);
+		NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663317);
+		NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663318);
+		NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663319);
+		NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663320);
+		NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663321);
+		NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663322);
+		NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663323);
+		NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663324);
+		NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663325);
+		NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663326);
+		NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663327);
+		NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663328);
+		NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663329);
+		NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663330);
+		NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663331);
+		NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663332);
+		NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663333);
+		NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663334);
+		NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663335);
+		NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663336);
+		NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663337);
+		NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663338);
+		NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663339);
+		NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, 100663340);
+	}
+
+	public LTDescr(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
