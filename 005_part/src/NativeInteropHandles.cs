@@ -34,7 +34,7 @@ public abstract partial class NativeInteropHandles : Il2CppSystem.Object
 			// exception.
 			nint exception = default;
 			// Static getter, so the instance argument is zero and no argument array is passed. The
-			// native exception, if any, comes back through the ref parameter rather than being
+			// native exception, if any, comes back through the out parameter rather than being
 			// thrown.
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryInt32_Internal_Static_get_Int32_0, (nint)0, null, out exception);
 			// Must run before the unbox: if the native call threw, result is not a valid box and
