@@ -8,23 +8,16 @@ using NativeHost;
 unsafe
 {
     var roomIds = NativeRuntime.DefineClass("Dissonance.dll", "Dissonance", "RoomIdConversion");
-    NativeRuntime.DefineMethod(roomIds, 100663297, "ToRoomId", (self, args) => NativeRuntime.Box(Hash16(NativeRuntime.ReadString((IntPtr)args[0]))));
+    MethodBody hashOfName = (self, args) => NativeRuntime.Box(Hash16(NativeRuntime.ReadString((IntPtr)args[0])));
+    NativeRuntime.DefineMethod(roomIds, 100663297, "ToRoomId", hashOfName);
     // A RoomName's data holds its name string first.
     NativeRuntime.DefineMethod(roomIds, 100663298, "ToRoomId", (self, args) => NativeRuntime.Box(Hash16(NativeRuntime.ReadString(*(IntPtr*)args[0]))));
-    NativeRuntime.DefineMethod(roomIds, 100663299, "Hash16", (self, args) => NativeRuntime.Box(Hash16(NativeRuntime.ReadString((IntPtr)args[0]))));
+    NativeRuntime.DefineMethod(roomIds, 100663299, "Hash16", hashOfName);
 
     var process = NativeRuntime.DefineClass("DevourDiagnostics.dll", "Devour.Diagnostics", "Process");
     NativeRuntime.DefineMethod(process, 100663297, "GetCurrentProcessId", (self, args) => NativeRuntime.Box((uint)Environment.ProcessId));
-    NativeRuntime.DefineMethod(process, 100663301, "GetModuleNames", (self, args) =>
-    {
-        var modules = System.Diagnostics.Process.GetCurrentProcess().Modules.Cast<System.Diagnostics.ProcessModule>().Select(m => m.ModuleName).Distinct().ToArray();
-        var names = NativeRuntime.NewArray(NativeRuntime.SystemClass("String"), modules.Length);
-        for (var i = 0; i < modules.Length; i++)
-        {
-            NativeRuntime.Elements(names)[i] = NativeRuntime.NewString(modules[i]);
-        }
-        return names;
-    });
+    NativeRuntime.DefineMethod(process, 100663301, "GetModuleNames", (self, args) => NativeRuntime.NewStringArray(
+        System.Diagnostics.Process.GetCurrentProcess().Modules.Cast<System.Diagnostics.ProcessModule>().Select(m => m.ModuleName).Distinct().ToArray()));
 }
 
 foreach (var room in new[] { "Global", "Team Red", "Team Blue" })

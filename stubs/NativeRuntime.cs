@@ -173,6 +173,25 @@ public static unsafe class NativeRuntime
         return str;
     }
 
+    /// <summary>A new native string[] holding these strings.</summary>
+    public static IntPtr NewStringArray(string[] values)
+    {
+        var array = NewArray(stringClass, values.Length);
+        for (var i = 0; i < values.Length; i++)
+        {
+            Elements(array)[i] = NewString(values[i]);
+        }
+        return array;
+    }
+
+    /// <summary>A new native exception of the class (System.Exception by default) with this message.</summary>
+    public static IntPtr NewException(string message, IntPtr klass = default)
+    {
+        var exception = ObjectNew(klass != IntPtr.Zero ? klass : exceptionClass);
+        *(IntPtr*)FieldAddress(exception, "_message") = NewString(message);
+        return exception;
+    }
+
     public static string ReadString(IntPtr str)
     {
         return str == IntPtr.Zero ? null : new string((char*)(str + HeaderSize + 4), 0, *(int*)(str + HeaderSize));
@@ -202,13 +221,13 @@ public static unsafe class NativeRuntime
 
     public static IntPtr ClassFromName(string assembly, string ns, string name)
     {
-        return classes.Find(c => c.DeclaringClass == null && c.Assembly == assembly && c.Namespace == ns && c.Name == name)?.Pointer ?? IntPtr.Zero;
+        return FindClass(assembly, ns, name, null)?.Pointer ?? IntPtr.Zero;
     }
 
     public static IntPtr NestedType(IntPtr declaringClass, string name)
     {
         var declaring = Of<Class>(declaringClass);
-        return classes.Find(c => c.DeclaringClass == declaring && c.Name == name)?.Pointer ?? IntPtr.Zero;
+        return FindClass(declaring.Assembly, declaring.Namespace, name, declaring)?.Pointer ?? IntPtr.Zero;
     }
 
     public static IntPtr FieldFromName(IntPtr klass, string name)
@@ -302,8 +321,7 @@ public static unsafe class NativeRuntime
         }
         catch (Exception e)
         {
-            exc = ObjectNew(exceptionClass);
-            *(IntPtr*)FieldAddress(exc, "_message") = NewString(e.Message);
+            exc = NewException(e.Message);
         }
         return IntPtr.Zero;
     }
@@ -330,7 +348,7 @@ public static unsafe class NativeRuntime
 
     private static IntPtr Define(string assembly, string ns, string name, IntPtr parent, Class declaring, int valueSize)
     {
-        if (classes.Find(c => c.DeclaringClass == declaring && c.Assembly == assembly && c.Namespace == ns && c.Name == name) is { } found)
+        if (FindClass(assembly, ns, name, declaring) is { } found)
         {
             return found.Pointer;
         }
@@ -338,6 +356,12 @@ public static unsafe class NativeRuntime
         var klass = Create(assembly, ns, name, parent != IntPtr.Zero ? Of<Class>(parent) : null, declaring, valueSize);
         classes.Add(klass);
         return klass.Pointer;
+    }
+
+    /// <summary>A defined class by name; a nested class has its declaring class's assembly and namespace.</summary>
+    private static Class FindClass(string assembly, string ns, string name, Class declaring)
+    {
+        return classes.Find(c => c.DeclaringClass == declaring && c.Assembly == assembly && c.Namespace == ns && c.Name == name);
     }
 
     private static Class Create(string assembly, string ns, string name, Class parent, Class declaring, int valueSize, int genericParameter = -1)

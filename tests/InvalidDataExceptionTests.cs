@@ -16,9 +16,7 @@ public unsafe class InvalidDataExceptionTests
         {
             if (args[0] == null)
             {
-                var thrown = NativeRuntime.ObjectNew(exceptionClass);
-                *(IntPtr*)NativeRuntime.FieldAddress(thrown, "_message") = NativeRuntime.NewString("no message");
-                throw new NativeException(thrown);
+                throw new NativeException(NativeRuntime.NewException("no message", exceptionClass));
             }
             *(IntPtr*)NativeRuntime.FieldAddress(self, "_message") = (IntPtr)args[0];
             return IntPtr.Zero;

@@ -14,19 +14,7 @@ public unsafe class ProcessTests
         var klass = NativeRuntime.DefineClass("DevourDiagnostics.dll", "Devour.Diagnostics", "Process");
         NativeRuntime.DefineMethod(klass, 100663297, "GetCurrentProcessId", (self, args) => NativeRuntime.Box((uint)Environment.ProcessId));
         NativeRuntime.DefineMethod(klass, 100663301, "GetModuleNames", (self, args) =>
-        {
-            if (returnNull)
-            {
-                return IntPtr.Zero;
-            }
-            var names = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name + ".dll").ToArray();
-            var array = NativeRuntime.NewArray(NativeRuntime.SystemClass("String"), names.Length);
-            for (var i = 0; i < names.Length; i++)
-            {
-                NativeRuntime.Elements(array)[i] = NativeRuntime.NewString(names[i]);
-            }
-            return array;
-        });
+            returnNull ? IntPtr.Zero : NativeRuntime.NewStringArray(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name + ".dll").ToArray()));
     }
 
     [Fact]
