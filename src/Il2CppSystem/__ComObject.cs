@@ -15,7 +15,7 @@ public class __ComObject : Object
         unsafe
         {
             System.IntPtr* args = null;
-            System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(__ComObject.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(__ComObject.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         }
         // A native exception is only reported through exc, so it is raised here after the call
         // returns.

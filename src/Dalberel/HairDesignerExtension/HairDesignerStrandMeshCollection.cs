@@ -18,7 +18,7 @@ public class HairDesignerStrandMeshCollection : HairDesignerStrandMeshCollection
         System.IntPtr exception;
         // The native constructor takes no arguments, so a null argument array is passed.
         System.IntPtr* args = null;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A managed exception is raised here only if the native constructor threw.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -19,7 +19,7 @@ public class OpenXRLoaderNoPreInit : OpenXRLoaderBase
         IntPtr* arguments = null;
         // The allocation above only reserves the native object; this call runs its native
         // constructor with no arguments.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // Rethrows any native exception as a managed one, so a failed construction is not silently
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);
