@@ -171,7 +171,7 @@ public partial class GameUI : GlobalEventListener
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the native bool in place. o is assumed non-null because a bool-returning
 			// method always gives a box when no exception was raised.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(o);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(o);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -327,7 +327,7 @@ public partial class GameUI : GlobalEventListener
 			// step is still pending.
 			IntPtr o = IL2CPP.il2cpp_runtime_invoke(GameUI._ShowEventCollectableModalInternal_d__414.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(o);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(o);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class LTDescr : Il2CppSystem.Object
 {
@@ -16,7 +15,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	{
 		// Passes a null argument array because every wrapped method takes no parameters; the
 		// native method runs on the IL2CPP object this wrapper points to, not on any managed copy.
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		// A native exception is only reported through the out value, so this check must follow the
 		// invoke directly; without it a failed callback would return as if it had succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +30,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983941, XrefRangeEnd = 983950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setRotateLocal_b__119_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -40,7 +39,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983950, XrefRangeEnd = 983954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setRotateLocal_b__119_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -49,7 +48,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983954, XrefRangeEnd = 983956, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setScale_b__120_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -58,7 +57,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983956, XrefRangeEnd = 983961, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setScale_b__120_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -67,7 +66,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983961, XrefRangeEnd = 983963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setGUIMove_b__121_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -76,7 +75,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983963, XrefRangeEnd = 983965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setGUIMove_b__121_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -90,7 +89,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	{
 		// Invoking on a wrapper whose native object has been collected or destroyed reaches native
 		// code with that pointer; the managed side does no check first.
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -98,7 +97,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe void _setGUIMoveMargin_b__122_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -107,7 +106,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983965, XrefRangeEnd = 983967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setGUIScale_b__123_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -116,7 +115,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983967, XrefRangeEnd = 983969, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setGUIScale_b__123_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -124,7 +123,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe void _setGUIAlpha_b__124_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -132,7 +131,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe void _setGUIAlpha_b__124_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -141,7 +140,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 983969, XrefRangeEnd = 983970, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _setGUIRotate_b__125_0()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -149,7 +148,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe void _setGUIRotate_b__125_1()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -163,7 +162,7 @@ public partial class LTDescr : Il2CppSystem.Object
 	{
 		// The method pointer is a static of this class and must have been resolved before the
 		// first call; the invoke uses it as is.
-		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exception);
+		IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0, Pointer, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -74,7 +74,7 @@ public class MollyTrappedBehindDoorTrigger : global::UnityEngine.MonoBehaviour
 
         // The real enter handling runs in native code; this wrapper only marshals the collider and
         // the instance pointer.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2CppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2CppException);
         // A native exception is rethrown here as a managed one, so callers see failures from the
         // native method.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -89,7 +89,7 @@ public class MollyTrappedBehindDoorTrigger : global::UnityEngine.MonoBehaviour
         __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
 
         // The exit handling likewise runs entirely in native code.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2CppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -102,7 +102,7 @@ public class MollyTrappedBehindDoorTrigger : global::UnityEngine.MonoBehaviour
         var __args = default(void**);
 
         // Unity invokes this once per frame, so each call crosses into native code.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2CppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -113,7 +113,7 @@ public class MollyTrappedBehindDoorTrigger : global::UnityEngine.MonoBehaviour
         var il2CppException = default(global::System.IntPtr);
         var __args = default(void**);
 
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2CppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 

@@ -31,7 +31,7 @@ public static class RoomIdConversion
         // This array holds one slot, matching the single string parameter.
         void** param = stackalloc void*[1] { (void*)obj0 };
         // The target is static, so IntPtr.Zero stands in for the instance.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0, IntPtr.Zero, (void**)param, out IntPtr ex);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0, IntPtr.Zero, param, out IntPtr ex);
         // This rethrows a native exception before ret is read, because ret carries no usable
         // result when the call failed.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -50,7 +50,7 @@ public static class RoomIdConversion
         // RoomName is unboxed rather than passed as an object.
         var obj0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(name));
         void** param = stackalloc void*[1] { (void*)obj0 };
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0, IntPtr.Zero, (void**)param, out IntPtr ex);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0, IntPtr.Zero, param, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         var result = *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         return result;
@@ -63,7 +63,7 @@ public static class RoomIdConversion
     {
         var obj0 = IL2CPP.ManagedStringToIl2Cpp(str);
         void** param = stackalloc void*[1] { (void*)obj0 };
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0, IntPtr.Zero, (void**)param, out IntPtr ex);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0, IntPtr.Zero, param, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         var result = *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         return result;

@@ -20,7 +20,7 @@ public abstract partial class UnityTools : Il2CppSystem.Object
         // Rethrows any native exception as a managed one before the returned object is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result comes back boxed; unboxing gives a pointer to the bool, read in place.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -33,6 +33,6 @@ public abstract partial class UnityTools : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BNABEjESSgyZCNFCLNOoQCUylnZbb_Internal_Static_ButtonStateFlags_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(ButtonStateFlags*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(ButtonStateFlags*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 }

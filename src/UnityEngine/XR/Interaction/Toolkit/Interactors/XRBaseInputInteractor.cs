@@ -19,7 +19,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Interactors
             var il2cppException = default(IntPtr);
             void** __args = null;
             // A getter takes no arguments, so the argument array stays null.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_XR_Interaction_Toolkit_Interactors_IXRInteractor_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2cppException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityEngine_XR_Interaction_Toolkit_Interactors_IXRInteractor_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // A null native pointer maps to null; otherwise the pooled managed wrapper for that
             // pointer is returned.
