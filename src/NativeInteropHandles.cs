@@ -36,7 +36,7 @@ public abstract partial class NativeInteropHandles : Il2CppSystem.Object
 			// Static getter, so the instance argument is zero and no argument array is passed. The
 			// native exception, if any, comes back through the out parameter rather than being
 			// thrown.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryInt32_Internal_Static_get_Int32_0, (nint)0, null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryInt32_Internal_Static_get_Int32_0, IntPtr.Zero, null, out exception);
 			// Must run before the unbox: if the native call threw, result is not a valid box and
 			// dereferencing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +55,7 @@ public abstract partial class NativeInteropHandles : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryInt32_Internal_Static_get_Int32_0, (nint)0, null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryInt32_Internal_Static_get_Int32_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -69,7 +69,7 @@ public abstract partial class NativeInteropHandles : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryGuid_Internal_Static_get_Guid_0, (nint)0, null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrimaryGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unbox pattern as the int getters, but copies the whole Guid struct out of the
 			// box; the pointer type must match the native value type's layout exactly.
@@ -85,7 +85,7 @@ public abstract partial class NativeInteropHandles : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryGuid_Internal_Static_get_Guid_0, (nint)0, null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondaryGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
 		}
