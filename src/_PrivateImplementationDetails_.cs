@@ -33,18 +33,17 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // il2cpp_runtime_invoke takes an array of pointers to arguments, so the converted string
         // goes into a one-slot stack array.
-        IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = intPtr;
-        IntPtr zero = IntPtr.Zero;
+        IntPtr* arguments = stackalloc IntPtr[1];
+        *arguments = IL2CPP.ManagedStringToIl2Cpp(s);
+        IntPtr exception = IntPtr.Zero;
         // The method is static, so the instance pointer is null. Any thrown native exception comes
         // back through the out parameter.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)intPtr2, out zero);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)arguments, out exception);
         // This has to run before the result is touched, because after a native exception the
         // return pointer is not a usable boxed value.
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns value types boxed, so the uint is read out of the box.
-        return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(uint*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
