@@ -55,10 +55,9 @@ public partial class GameUI : GlobalEventListener
 				// A managed exception thrown inside the native getter comes back through intPtr
 				// and is rethrown here, so a failing routine surfaces as a normal C# exception.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = value;
 				// A zero pointer maps to null. Otherwise the pool returns the cached wrapper for
 				// that native object, so repeated reads of the same object give the same wrapper.
-				return (ptr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
+				return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 			}
 		}
 
@@ -183,8 +182,7 @@ public partial class GameUI : GlobalEventListener
 				IntPtr intPtr;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(GameUI._ShowDropTutorial_d__479.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = value;
-				return (ptr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
+				return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 			}
 		}
 
@@ -209,8 +207,7 @@ public partial class GameUI : GlobalEventListener
 				IntPtr intPtr;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(GameUI._ShowDropTutorial_d__479.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = value;
-				return (ptr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
+				return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 			}
 		}
 
@@ -339,8 +336,7 @@ public partial class GameUI : GlobalEventListener
 				IntPtr intPtr;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(GameUI._ShowEventCollectableModalInternal_d__414.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr ptr = value;
-				return (ptr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null;
+				return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 			}
 		}
 

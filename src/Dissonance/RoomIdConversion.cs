@@ -37,8 +37,7 @@ public static class RoomIdConversion
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native method returns its ushort boxed, so the box is unwrapped and two bytes are
         // read.
-        var result = *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
-        return result;
+        return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>
@@ -52,8 +51,7 @@ public static class RoomIdConversion
         void** param = stackalloc void*[1] { (void*)obj0 };
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0, IntPtr.Zero, param, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        var result = *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
-        return result;
+        return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>
@@ -65,7 +63,6 @@ public static class RoomIdConversion
         void** param = stackalloc void*[1] { (void*)obj0 };
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0, IntPtr.Zero, param, out IntPtr ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        var result = *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
-        return result;
+        return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
     }
 }

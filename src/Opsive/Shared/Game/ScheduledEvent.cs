@@ -23,18 +23,15 @@ public class ScheduledEvent : ScheduledEventBase
 		get
 		{
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Action));
-			Il2CppSystem.Action result;
 			// A zero pointer means the native field holds no delegate, so null is returned instead
 			// of a wrapper.
 			if (num != 0)
 			{
 				// Wraps the native delegate through the object pool rather than allocating a new
 				// wrapper directly.
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action>(num);
-				return result;
+				return Il2CppObjectPool.Get<Il2CppSystem.Action>(num);
 			}
-			result = null;
-			return result;
+			return null;
 		}
 		set
 		{

@@ -27,15 +27,12 @@ public class ScheduledEvent<T> : ScheduledEventBase
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Action));
-			Il2CppSystem.Action<T> result;
 			// A zero field pointer yields null and no pooled wrapper.
 			if (intPtr != IntPtr.Zero)
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<T>>(intPtr);
-				return result;
+				return Il2CppObjectPool.Get<Il2CppSystem.Action<T>>(intPtr);
 			}
-			result = null;
-			return result;
+			return null;
 		}
 		set
 		{
